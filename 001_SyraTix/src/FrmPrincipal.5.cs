@@ -95,7 +95,7 @@ namespace SyraTix
             GERARTXTOR = objINI.Read("PDV", "GERARTXTOR");
             GERARTXTNFC = objINI.Read("PDV", "GERARTXTNFC");
 
-            // Maps the two text-file flags to one combo: S/S "Ambos", S/N "OR", N/S "NFC". Any
+            // Maps the two text-file flags to one combo: S/S "Ambos", S/N "OR", N/S "NFCe". Any
             // other pair, including missing keys, selects index 3, so the combo needs at least
             // four items in that order.
             if (GERARTXTOR == "S" && GERARTXTNFC == "S")
@@ -108,7 +108,7 @@ namespace SyraTix
             }
             else if (GERARTXTOR == "N" && GERARTXTNFC == "S")
             {
-                CmbGeraTXT.Text = "NFC";
+                CmbGeraTXT.Text = "NFCe";
             }
             else
             {

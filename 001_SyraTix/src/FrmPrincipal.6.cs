@@ -556,19 +556,6 @@ namespace SyraTix
             this.TOKEN = TextTokenCashBack.Text;
             contrPDV.WriteNormal("CASHBACK", "TOKEN", this.TOKEN);
         }
-
-        /// <summary>
-        /// The designer's components are released only when disposing is true. The base class is
-        /// always called so the form's own handles are freed.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 
 }

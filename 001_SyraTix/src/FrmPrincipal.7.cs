@@ -1,8 +1,6 @@
-using Aplicacao.Resources;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Utilitarios;
 
 namespace SyraTix
 {

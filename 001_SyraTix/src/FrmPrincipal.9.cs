@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using static SyraTix.Ini;
 using static SyraTix.Program;
 using static SyraTix.FrmPrincipal;
 

@@ -9,7 +9,6 @@ using System.Runtime.InteropServices;
 using System.Security.Policy;
 using System.Threading;
 using System.Windows.Forms;
-using SyraTix.Class;
 using SyraTix.Properties;
 using Image = System.Drawing.Image;
 using Timer = System.Windows.Forms.Timer;

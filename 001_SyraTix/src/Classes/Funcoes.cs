@@ -8,7 +8,6 @@ using System.Net.Mime;
 using System.Collections.Generic;
 
 using System.IO;
-using static SyraTix.Ini;
 using static System.Net.Mime.MediaTypeNames;
 using System.Data.SqlClient;
 using System.IO.Compression;
