@@ -59,8 +59,8 @@ namespace Tests
 
         /// <summary>
         /// Runs acao while a timer on this thread answers every message box (or other modal form)
-        /// that opens: the message is recorded and the button whose caption holds botao is clicked;
-        /// a form that is no message box goes to tratarForm.
+        /// that opens: the message is recorded and the button whose caption holds botao (else the
+        /// first one) is clicked; a form that is no message box goes to tratarForm.
         /// </summary>
         public void Responder(string botao, Action acao, Action<Form> tratarForm = null)
         {
@@ -74,7 +74,8 @@ namespace Tests
                     if (aberto.GetType().Name == "MessageBoxForm")
                     {
                         Mensagens.Add((string)aberto.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(aberto));
-                        aberto.Controls.OfType<Button>().First(b => b.Text.Replace("&", "").Contains(botao)).PerformClick();
+                        var Botoes = aberto.Controls.OfType<Button>().ToList();
+                        (Botoes.FirstOrDefault(b => b.Text.Replace("&", "").Contains(botao)) ?? Botoes[0]).PerformClick();
                     }
                     else if (tratarForm != null)
                     {
@@ -86,6 +87,18 @@ namespace Tests
             try { acao(); }
             finally { Relogio.Dispose(); }
         }
+
+        /// <summary>
+        /// Answers Mono's file dialog with a file path; the dialog that starts in a folder that does
+        /// not exist here (C:\) falls back to the desktop folder, which must then exist.
+        /// </summary>
+        public static Action<Form> Arquivo(string caminho) => dialogo =>
+        {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+            dialogo.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = caminho;
+            var Abrir = dialogo.Controls.OfType<Button>().First(b => b.Text == "Open");
+            dialogo.BeginInvoke((Action)Abrir.PerformClick);
+        };
 
         /// <summary>Section/key to value of an INI file, keys upper-cased.</summary>
         public static Dictionary<string, string> Valores(string ini)
