@@ -173,14 +173,16 @@ namespace Tests
         }
 
         [Fact]
-        public void Impressoras_Balanca_TEF_CodigosPorPosicaoECaixa()
+        public void GeraTxt_Impressoras_Balanca_TEF_CodigosPorPosicaoECaixa()
         {
             using var pdv = new Pdv();
             string Ini = File.ReadAllText(pdv.Ini).Replace("CONFIMPRESORCAM=SN", "CONFIMPRESORCAM=SS").Replace("FAZTEF=S", "FAZTEF=S:STONE")
-                .Replace("PORTABALANCA=1", "PORTABALANCA=3").Replace("MODELBALANCA=BP", "MODELBALANCA=MF").Replace("TEMPOESPERA=30000", "TEMPOESPERA=2500");
+                .Replace("PORTABALANCA=1", "PORTABALANCA=3").Replace("MODELBALANCA=BP", "MODELBALANCA=MF").Replace("TEMPOESPERA=30000", "TEMPOESPERA=2500")
+                .Replace("GERARTXTOR=S", "GERARTXTOR=N").Replace("ONOFF=1", "ONOFF=2");
             File.WriteAllText(pdv.Ini, Ini);
             pdv.Carregar();
 
+            Assert.Equal("NFCe", pdv.Campo<ComboBox>("CmbGeraTXT").Text);
             Assert.Equal("SS", pdv.Campo<ComboBox>("CmbConfirmaImpressao").Text);
             Assert.Equal("Stone", pdv.Campo<ComboBox>("CmbModeloTEF").Text);
             Assert.Equal("COM2", pdv.Campo<ComboBox>("CmbPortaBalanca").Text);
@@ -192,6 +194,8 @@ namespace Tests
             pdv.Responder("Yes", () => pdv.Clicar("BtnSalvar_Click"));
 
             var Valores = Pdv.Valores(pdv.Ini);
+            Assert.Equal("N", Valores["PDV/GERARTXTOR"]);
+            Assert.Equal("S", Valores["PDV/GERARTXTNFC"]);
             Assert.Equal("SS", Valores["IMPRESSORA/CONFIMPRESORCAM"]);
             Assert.Equal("N", Valores["TEF/FAZTEF"]);
             Assert.Equal("2", Valores["BALANCA/PORTABALANCA"]);

@@ -1272,7 +1272,7 @@ namespace SyraTix
             // LbHelpTempoTEF
             // 
             this.LbHelpTempoTEF.AutoSize = true;
-            this.LbHelpTempoTEF.Cursor = Cursors.Help;
+            this.LbHelpTempoTEF.Cursor = Cursors.Default;
             this.LbHelpTempoTEF.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.LbHelpTempoTEF.Location = new Point(513, 108);
             this.LbHelpTempoTEF.Name = "LbHelpTempoTEF";

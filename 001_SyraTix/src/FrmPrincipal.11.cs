@@ -796,7 +796,7 @@ namespace SyraTix
             // LbHelpApagarDadosEmpresa
             // 
             this.LbHelpApagarDadosEmpresa.AutoSize = true;
-            this.LbHelpApagarDadosEmpresa.Cursor = Cursors.Help;
+            this.LbHelpApagarDadosEmpresa.Cursor = Cursors.Default;
             this.LbHelpApagarDadosEmpresa.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.LbHelpApagarDadosEmpresa.Location = new Point(216, 36);
             this.LbHelpApagarDadosEmpresa.Name = "LbHelpApagarDadosEmpresa";
@@ -878,7 +878,7 @@ namespace SyraTix
             // LbHelpStatus
             // 
             this.LbHelpStatus.AutoSize = true;
-            this.LbHelpStatus.Cursor = Cursors.Help;
+            this.LbHelpStatus.Cursor = Cursors.Default;
             this.LbHelpStatus.Font = new Font("Arial", 8.25F, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
             this.LbHelpStatus.Location = new Point(262, 29);
             this.LbHelpStatus.Name = "LbHelpStatus";
