@@ -59,14 +59,11 @@ namespace Tests
         {
             File.Copy(Path.Combine(Pdv.Raiz, "stubs", "out", "pdvprog"), Arq("COMPURMT.EXE"));
             var Rodada = Programa.Rodar(Exe, Pasta, Est01);
-            for (int i = 0; i < 50 && !File.Exists(Arq("pdvprog.log")); i++)
-                Thread.Sleep(100);
-            foreach (var Processo in System.Diagnostics.Process.GetProcessesByName("COMPURMT.EXE"))
-                { Processo.Kill(); Processo.WaitForExit(); }
+            string Registro = Programa.RegistroDoSubstituto(Pasta, "COMPURMT.EXE");
 
             Assert.Contains("Tudo Ok", Rodada.Saida);
             Assert.Equal(0, Rodada.Codigo);
-            Assert.Equal("COMPURMT.EXE\n", File.ReadAllText(Arq("pdvprog.log")));
+            Assert.Equal("COMPURMT.EXE\n", Registro);
         }
 
         [Fact]

@@ -30,5 +30,19 @@ namespace Tests
             File.Delete(Arquivo);
             return (Processo.ExitCode, Saida);
         }
+
+        /// <summary>
+        /// What the PDV-program stand-in started as processo logged in pasta, once it has written
+        /// it; the stand-in is then ended.
+        /// </summary>
+        public static string RegistroDoSubstituto(string pasta, string processo)
+        {
+            string Log = Path.Combine(pasta, "pdvprog.log");
+            for (int i = 0; i < 50 && !File.Exists(Log); i++)
+                System.Threading.Thread.Sleep(100);
+            foreach (var Processo in Process.GetProcessesByName(processo))
+                { Processo.Kill(); Processo.WaitForExit(); }
+            return File.ReadAllText(Log);
+        }
     }
 }

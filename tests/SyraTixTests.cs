@@ -298,16 +298,12 @@ namespace Tests
             Directory.CreateDirectory(Pix);
             File.Copy(Path.Combine(Pdv.Raiz, "stubs", "out", "pdvprog"), Path.Combine(Pix, "PIXSicredi.exe"));
             pdv.Clicar("BtnConfigPix_Click");
-            string Log = Path.Combine(Pix, "pdvprog.log");
-            for (int i = 0; i < 50 && !File.Exists(Log); i++)
-                System.Threading.Thread.Sleep(100);
-            foreach (var Processo in System.Diagnostics.Process.GetProcessesByName("PIXSicredi"))
-                { Processo.Kill(); Processo.WaitForExit(); }
+            string Registro = Programa.RegistroDoSubstituto(Pix, "PIXSicredi");
 
             Assert.StartsWith("Nenhum banco selecionado", pdv.Mensagens[0]);
             Assert.Equal("Arquivo PIXSicredi.exe não encontrado.", pdv.Mensagens[1]);
             Assert.Equal(2, pdv.Mensagens.Count);
-            Assert.Equal("PIXSicredi.exe -conf\n", File.ReadAllText(Log));
+            Assert.Equal("PIXSicredi.exe -conf\n", Registro);
         }
     }
 }
