@@ -89,8 +89,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// Answers Mono's file dialog with a file path; the dialog that starts in a folder that does
-        /// not exist here (C:\) falls back to the desktop folder, which must then exist.
+        /// Answers Mono's file dialog with a file path; a dialog whose remembered last folder (an
+        /// earlier test's folder) is gone starts in the desktop folder, which must then exist.
         /// </summary>
         public static Action<Form> Arquivo(string caminho) => dialogo =>
         {
