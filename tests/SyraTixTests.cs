@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -243,7 +245,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Ping_TresVezes_ListaRespostasEMedia_EVezesForaDeUmAVinteRecusada()
+        public void Ping_TresVezes_ListaRespostasEMedia_SemRespostaNaoTravaAJanela_EVezesForaDeUmAVinteRecusada()
         {
             using var pdv = new Pdv().Carregar();
             _ = pdv.Frm.Handle;
@@ -264,12 +266,30 @@ namespace Tests
             Assert.Equal(new[] { "Valor de vezes inválido", "Valor de vezes inválido" }, pdv.Mensagens);
             Assert.Equal(3, Lista.Items.Cast<string>().Count(i => i.StartsWith("127.0.0.1") && i.Contains("Success")));
             Assert.StartsWith("Média tempo de resposta", (string)Lista.Items[3]);
+
+            // An address that no host answers: the window keeps handling its messages while the
+            // ping waits for its timeout.
+            pdv.Campo<TextBox>("TextIpNome").Text = "10.255.255.1";
+            Vezes.Text = "1";
+            pdv.Clicar("BtnStatus_Click");
+            double MaisLonga = 0;
+            Limite = DateTime.Now.AddSeconds(20);
+            while (!(Lista.Items.Count == 2 && ((string)Lista.Items[1]).StartsWith("Média")) && DateTime.Now < Limite)
+            {
+                var Inicio = DateTime.Now;
+                Application.DoEvents();
+                MaisLonga = Math.Max(MaisLonga, (DateTime.Now - Inicio).TotalMilliseconds);
+            }
+
+            Assert.StartsWith("Média tempo de resposta", (string)Lista.Items[1]);
+            Assert.True(MaisLonga < 1000, $"a mensagem levou {MaisLonga} ms");
         }
 
         [Fact]
-        public void VerificaNetFramework_DecidePeloRelease()
+        public void VerificaNetFramework_DecidePeloRelease_EDownloadComErroNaoOfereceInstalar()
         {
             using var pdv = new Pdv();
+            _ = pdv.Frm.Handle;
             string Registro = Path.Combine(pdv.Pasta, "registry");
             Pdv.Copiar(Path.Combine(Pdv.Raiz, "stubs", "registry"), Registro);
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Registro);
@@ -278,11 +298,31 @@ namespace Tests
             using (var Chave = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full", true))
                 Chave.SetValue("Release", 394802);
             pdv.Responder("No", () => Antigo = (bool)pdv.Chamar("VerificaNetFrameWork"));
+            pdv.Responder("Yes", () => pdv.Chamar("Wc_DownloadFileCompleted", null, new AsyncCompletedEventArgs(new WebException("sem rede"), false, null)));
 
             Assert.True(Atual);
             Assert.StartsWith("NetFrameWork já atualizado", pdv.Mensagens[0]);
             Assert.False(Antigo);
             Assert.StartsWith("NetFrameWork destualizado", pdv.Mensagens[1]);
+            Assert.StartsWith("Erro ao baixar arquivo !", pdv.Mensagens[2]);
+            Assert.Equal(3, pdv.Mensagens.Count);
+        }
+
+        [Fact]
+        public void Copia_FecharEAguardarGuardaOBat_ErroDaCopiaAvisa()
+        {
+            using var pdv = new Pdv().Carregar();
+            string Bat = Path.Combine(pdv.Pasta, "configpdv.bat");
+            File.WriteAllText(Bat, "");
+            pdv.Campo<ProgressBar>("BarraProgesso").Value = 50;
+            var Fechar = new FormClosingEventArgs(CloseReason.UserClosing, false);
+            pdv.Responder("No", () => pdv.Chamar("FrmPrincipal_FormClosing", pdv.Frm, Fechar));
+            pdv.Responder("OK", () => pdv.Chamar("Worker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, new IOException("disco cheio"), false)));
+
+            Assert.True(Fechar.Cancel);
+            Assert.True(File.Exists(Bat));
+            Assert.StartsWith("Processo em andamento", pdv.Mensagens[0]);
+            Assert.Equal("Erro ao fazer backup !\n\ndisco cheio", pdv.Mensagens[1]);
         }
 
         [Fact]

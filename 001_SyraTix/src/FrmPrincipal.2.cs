@@ -142,7 +142,7 @@ namespace SyraTix
                     }
                 }
 
-                if (File.Exists(CaminhoBatConfig))
+                if (!e.Cancel && File.Exists(CaminhoBatConfig))
                 {
                     File.Delete(CaminhoBatConfig);
                 }
@@ -400,7 +400,7 @@ namespace SyraTix
         }
         private void BtnRecarregaImpressoras_Click(object sender, EventArgs e)
         {
-            ServiceController spooler = new ServiceController("Spooler");
+            using ServiceController spooler = new ServiceController("Spooler");
 
             if (spooler.Status.Equals(ServiceControllerStatus.Running))
             {
@@ -846,6 +846,7 @@ namespace SyraTix
                     {
                         MessageBox.Show(exp.Message ?? "", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         bRet = false;
+                        break;
                     }
 
                     if (bytes != null)

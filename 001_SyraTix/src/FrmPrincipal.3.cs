@@ -485,9 +485,8 @@ namespace SyraTix
             if (!string.IsNullOrEmpty(CaminhoExportar))
             {
                 Random NomeSequencia = new Random();
-                // A random number below 500000 makes the file name. It can repeat, and the branch
-                // that uses the typed path then quietly does not write anything when the name
-                // already exists.
+                // A random number below 500000 makes the file name. It can repeat, and nothing is
+                // then written: both branches say that the file already exists.
                 int NumeroNomeArquivo = NomeSequencia.Next(500000);
                 string CamimnhoArquivoestacao = CaminhoExportar + @"ConfigPDV" + NumeroNomeArquivo + ".crs";
 
@@ -510,6 +509,10 @@ namespace SyraTix
                         GravarArquivoConfig(CamimnhoArquivoestacao,true);
                         MessageBox.Show("Arquivo de configuração Exportado com Sucesso !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     } 
+                    else
+                    {
+                        MessageBox.Show("Arquivo de configuração já existe nesse local !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
                 }
             }
             else
@@ -803,10 +806,10 @@ namespace SyraTix
                             ListResultadoPing.Items.Clear();
                         });
 
-                        // Each Send below is marshalled back to the UI thread by BeginInvoke. The
-                        // pings therefore run one after another on the UI thread, and each can
-                        // block it for up to the 3000 ms timeout. The worker thread only queues
-                        // them.
+                        // The host is read here, on the UI thread. The pings then run one after
+                        // another on the worker thread, each waiting up to the 3000 ms timeout,
+                        // and only their results are passed to the UI thread by BeginInvoke.
+                        string host = TextIpNome.Text.Trim();
                         var Loop = new Thread(() =>
                                     {
                                         Ping PrimeiroPing = new Ping();
@@ -820,44 +823,41 @@ namespace SyraTix
                                                 BtnStatus.Refresh();
                                             });
 
-                                            // The control is read from the worker thread, which is
-                                            // outside the UI thread.
-                                            string host = TextIpNome.Text.Trim();
                                             if (host != null && host != "")
                                             {
                                                 try
                                                 {
-                                                    BeginInvoke((MethodInvoker)delegate
+                                                    try
                                                     {
-                                                        try
+                                                        PingReply reply = PrimeiroPing.Send(host,3000);
+                                                        // Tempo adds up every reply, including timeouts and
+                                                        // failures, which add their RoundtripTime, usually
+                                                        // 0.
+                                                        Tempo = Tempo + (reply.RoundtripTime);
+                                                        string Resultado = "";
+                                                        if (reply.Status == IPStatus.Success)
                                                         {
-                                                            PingReply reply = PrimeiroPing.Send(host,3000);
-                                                            // Tempo adds up every reply, including timeouts and
-                                                            // failures, which add their RoundtripTime, usually
-                                                            // 0.
-                                                            Tempo = Tempo + (reply.RoundtripTime);
-                                                            string Resultado = "";
-                                                            if (reply.Status == IPStatus.Success)
-                                                            {
-                                                                Resultado = reply.Address.ToString();
-                                                            }
-                                                            else
-                                                            {
-                                                                Resultado = "TimeOut";
-                                                            }
-
-                                                            ListResultadoPing.Items.Add(Resultado + "  |  " + reply.RoundtripTime.ToString() + "  |  - Ms  " + reply.Status.ToString() + "  " + DateTime.Now.ToString("dd/MM/yyyy - HH:mm:ss"));
+                                                            Resultado = reply.Address.ToString();
                                                         }
-                                                        catch (PingException ex)
+                                                        else
                                                         {
-                                                            BeginInvoke((MethodInvoker)delegate
-                                                            {
-                                                                ListResultadoPing.Items.Add("Erro : " + ex.Message);
-                                                                BtnStatus.Enabled = true;
-                                                                BtnStatus.Refresh();
-                                                            });                                                            
-                                                        }                                                        
-                                                    });
+                                                            Resultado = "TimeOut";
+                                                        }
+
+                                                        BeginInvoke((MethodInvoker)delegate
+                                                        {
+                                                            ListResultadoPing.Items.Add(Resultado + "  |  " + reply.RoundtripTime.ToString() + "  |  - Ms  " + reply.Status.ToString() + "  " + DateTime.Now.ToString("dd/MM/yyyy - HH:mm:ss"));
+                                                        });
+                                                    }
+                                                    catch (PingException ex)
+                                                    {
+                                                        BeginInvoke((MethodInvoker)delegate
+                                                        {
+                                                            ListResultadoPing.Items.Add("Erro : " + ex.Message);
+                                                            BtnStatus.Enabled = true;
+                                                            BtnStatus.Refresh();
+                                                        });                                                            
+                                                    }                                                        
                                                 }
                                                 catch (PingException e)
                                                 {
@@ -872,24 +872,23 @@ namespace SyraTix
                                             }
                                         }
 
-                                       // The average is read from the list count on the worker
-                                       // thread. The queued pings may not have run yet, so the
-                                       // count and Tempo can come before they finish.
-                                       int ItensLista = ListResultadoPing.Items.Count;
-                                        
-                                        if (ItensLista > 0)
-                                        {
-                                            // Integer division gives whole milliseconds; for
-                                            // example, a total of 50 over 3 items gives 16.
-                                            Media = Tempo / ItensLista;
-                                        }
-                                        else
-                                        {
-                                            Media = 0;
-                                        }
-                                        
                                         BeginInvoke((MethodInvoker)delegate
                                         {                                             
+                                            // The average is worked out here, on the UI thread, after
+                                            // the results queued before it have been listed.
+                                            int ItensLista = ListResultadoPing.Items.Count;
+
+                                            if (ItensLista > 0)
+                                            {
+                                                // Integer division gives whole milliseconds; for
+                                                // example, a total of 50 over 3 items gives 16.
+                                                Media = Tempo / ItensLista;
+                                            }
+                                            else
+                                            {
+                                                Media = 0;
+                                            }
+
                                             ListResultadoPing.Items.Add("Média tempo de resposta ---->> |  " + Media.ToString() + " - Ms   |  Success  " + DateTime.Now.ToString("dd/MM/yyyy - HH:mm:ss"));
                                             BtnStatus.Enabled = true;
                                             BtnStatus.Refresh();

@@ -26,6 +26,11 @@ namespace SyraTix
                     MessageBox.Show(ex.ToString());
                 }
             }
+            else if (e.Error != null)
+            {
+                MessageBox.Show("Erro ao baixar arquivo !\n\n" + e.Error.Message, "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.BeginInvoke(new MethodInvoker(() => { BtnVerificaVersaoNetFrmework.Enabled = true; }));
+            }
             else
             {
                 System.Windows.Forms.DialogResult msg = MessageBox.Show("Deseja executar instalação ? ", "Aviso !", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -271,7 +276,13 @@ namespace SyraTix
                 }
             }
 
-            if (BarraProgesso.Value == 100)
+            if (e.Error != null)
+            {
+                LbPerc.ForeColor = Color.Red;
+                LbPerc.Text = "Erro na copia !";
+                MessageBox.Show("Erro ao fazer backup !\n\n" + e.Error.Message, "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (BarraProgesso.Value == 100)
             {
                 LbPerc.ForeColor = Color.Green;
                 LbPerc.Text = "Copia Concluida !";
@@ -291,8 +302,8 @@ namespace SyraTix
 
         private void CopiaArquivo(string pInicio, string pDestino)
         {
-            FileStream streamDestino = new(pDestino, FileMode.Create);
-            FileStream streamOrigem = new(pInicio, FileMode.Open);
+            using FileStream streamDestino = new(pDestino, FileMode.Create);
+            using FileStream streamOrigem = new(pInicio, FileMode.Open);
 
             byte[] bytes = new byte[1048756];
             int cont;

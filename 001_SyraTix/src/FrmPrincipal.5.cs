@@ -125,8 +125,10 @@ namespace SyraTix
 
             // This block runs after the text-file mapping and overrides it. ONOFF "2" with TEMPV
             // "S" forces index 0 for launch mode and ONOFF, locks launch mode, and forces the text
-            // combo to index 3. ONOFF "1" with TEMPV "N" forces index 2 and ONOFF index 1. Any
-            // other combination leaves the earlier choices, and ONOFF is then not selected at all.
+            // combo to index 3. Otherwise, with both text-file flags "N", the text combo gets
+            // index 3 and ONOFF index 0 (ON), as the ONOFF combo itself pairs them; else ONOFF "1"
+            // with TEMPV "N" forces the text combo to index 2 and ONOFF to index 1. Any other
+            // combination leaves the earlier choices, and ONOFF is then not selected at all.
             if (ONOFF == "2" && TEMPV == "S")
             {
                 CmbPadraoLancamento.SelectedIndex = 0;
@@ -527,7 +529,7 @@ namespace SyraTix
                 // otherwise the list stays empty and the saved printer name is still shown as free
                 // text below. The items are added without clearing, so calling this method twice
                 // lists them twice.
-                ServiceController objServer = new ServiceController("Spooler");
+                using ServiceController objServer = new ServiceController("Spooler");
 
                 if (objServer.Status.Equals(ServiceControllerStatus.Running))
                 {

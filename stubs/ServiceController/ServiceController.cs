@@ -7,7 +7,7 @@ using System.Diagnostics;
 
 namespace System.ServiceProcess
 {
-    public class ServiceController
+    public class ServiceController : IDisposable
     {
         /// <summary>
         /// The name is not looked up: the only service the program asks for is the spooler.
@@ -36,6 +36,11 @@ namespace System.ServiceProcess
                     return ServiceControllerStatus.Stopped;
                 }
             }
+        }
+
+        /// <summary>Holds no service-manager handle; each Status asks lpstat anew.</summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -217,8 +217,8 @@ namespace SyraTix.Classes
             req.Credentials = new NetworkCredential("", "");
             // GetResponse throws WebException on login or missing-file failures; nothing here
             // catches it.
-            var resp = (FtpWebResponse)req.GetResponse();
-            var responseStream = resp.GetResponseStream();
+            using var resp = (FtpWebResponse)req.GetResponse();
+            using var responseStream = resp.GetResponseStream();
             using (var memoryStream = new MemoryStream())
             {
                 responseStream.CopyTo(memoryStream);
@@ -227,7 +227,6 @@ namespace SyraTix.Classes
                 // is overwritten.
                 File.WriteAllBytes(@"D:\CAPA FACE\" + caminho, fileBytes);
             }
-            // The response is not closed if copying or writing throws.
             resp.Close();
         }
         #endregion
