@@ -1088,10 +1088,10 @@ namespace SyraTix
             ChkMostraTipoVendaRS.TabIndex = 28;
             ChkMostraTipoVendaRS.Text = "Sim";
             ChkMostraTipoVendaRS.UseVisualStyleBackColor = true;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeComponentLiberacoesFinanceiro();
+            InitializeComponentImpressorasBalancaTEF();
+            InitializeComponentControlesTestes();
+            InitializeComponentExportaConfigForm();
         }
     }
 }

@@ -10,7 +10,7 @@ namespace SyraTix
         /// Rest of GrpTotaliz and the tabs Impressoras, Balança / Gaveta and Impostos / TEF; controls must
         /// already exist.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentImpressorasBalancaTEF()
         {
             this.TextChequePre.Name = "TextChequePre";
             this.TextChequePre.Size = new System.Drawing.Size(152, 20);

@@ -9,7 +9,7 @@ namespace SyraTix
         /// <summary>
         /// Controls must already exist; this only sets their layout and event handlers.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentLiberacoesFinanceiro()
         {
             // 
             // LbMostrTipoVendaRS

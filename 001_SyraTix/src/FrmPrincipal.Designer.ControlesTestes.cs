@@ -7,10 +7,10 @@ namespace SyraTix
     public partial class FrmPrincipal : Form
     {
         /// <summary>
-        /// Tabs Controles and Testes, and the Exporta / Importa page's own controls; Part5 then sets
-        /// that page up.
+        /// Tabs Controles and Testes, and the Exporta / Importa page's own controls;
+        /// InitializeComponentExportaConfigForm then sets that page up.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentControlesTestes()
         {
             // 
             // TabControles

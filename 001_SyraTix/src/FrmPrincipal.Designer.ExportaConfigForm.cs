@@ -15,7 +15,7 @@ namespace SyraTix
         /// <summary>
         /// Resumes layout for every container, so call it after all their controls are added.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeComponentExportaConfigForm()
         {
             var ResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(FrmPrincipal));
             this.TabExportaImporta.Controls.Add(this.BtnExportaConfig);
