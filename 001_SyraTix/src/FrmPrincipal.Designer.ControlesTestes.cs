@@ -15,9 +15,9 @@ namespace SyraTix
             // 
             // TabControles
             // 
-            this.TabControles.Controls.Add((Control)this.GrpSeq);
-            this.TabControles.Controls.Add((Control)this.GrpSistema);
-            this.TabControles.Controls.Add((Control)this.GrpControle);
+            this.TabControles.Controls.Add(this.GrpSeq);
+            this.TabControles.Controls.Add(this.GrpSistema);
+            this.TabControles.Controls.Add(this.GrpControle);
             this.TabControles.Location = new Point(4, 22);
             this.TabControles.Name = "TabControles";
             this.TabControles.Padding = new Padding(3);
@@ -28,10 +28,10 @@ namespace SyraTix
             // 
             // GrpSeq
             // 
-            this.GrpSeq.Controls.Add((Control)this.TextQtdCopiasSenha);
-            this.GrpSeq.Controls.Add((Control)this.LbQtdSenha);
-            this.GrpSeq.Controls.Add((Control)this.ChkSenhaSequencia);
-            this.GrpSeq.Controls.Add((Control)this.LbSenhaSequencia);
+            this.GrpSeq.Controls.Add(this.TextQtdCopiasSenha);
+            this.GrpSeq.Controls.Add(this.LbQtdSenha);
+            this.GrpSeq.Controls.Add(this.ChkSenhaSequencia);
+            this.GrpSeq.Controls.Add(this.LbSenhaSequencia);
             this.GrpSeq.Location = new Point(6, 343);
             this.GrpSeq.Name = "GrpSeq";
             this.GrpSeq.Size = new System.Drawing.Size(809, 70);
@@ -81,28 +81,28 @@ namespace SyraTix
             // 
             // GrpSistema
             // 
-            this.GrpSistema.Controls.Add((Control)this.ChkPerguntarNota);
-            this.GrpSistema.Controls.Add((Control)this.LbPerguntarNota);
-            this.GrpSistema.Controls.Add((Control)this.ChkGeraContaBanco);
-            this.GrpSistema.Controls.Add((Control)this.LbGeraContaBanco);
-            this.GrpSistema.Controls.Add((Control)this.TextTimeTotem);
-            this.GrpSistema.Controls.Add((Control)this.LbTimeTotem);
-            this.GrpSistema.Controls.Add((Control)this.TextTimeF7);
-            this.GrpSistema.Controls.Add((Control)this.LbTimeF7);
-            this.GrpSistema.Controls.Add((Control)this.ChkTresMoedas);
-            this.GrpSistema.Controls.Add((Control)this.LbTresMoedas);
-            this.GrpSistema.Controls.Add((Control)this.TextMoeda3);
-            this.GrpSistema.Controls.Add((Control)this.LbMoeda3);
-            this.GrpSistema.Controls.Add((Control)this.TextMoeda2);
-            this.GrpSistema.Controls.Add((Control)this.LbMoeda2);
-            this.GrpSistema.Controls.Add((Control)this.TextMoeda1);
-            this.GrpSistema.Controls.Add((Control)this.LbMoeda1);
-            this.GrpSistema.Controls.Add((Control)this.TextRepresentante);
-            this.GrpSistema.Controls.Add((Control)this.LbRepresentante);
-            this.GrpSistema.Controls.Add((Control)this.TextTeclado44);
-            this.GrpSistema.Controls.Add((Control)this.LbTeclado44);
-            this.GrpSistema.Controls.Add((Control)this.CmbApp);
-            this.GrpSistema.Controls.Add((Control)this.LbApp);
+            this.GrpSistema.Controls.Add(this.ChkPerguntarNota);
+            this.GrpSistema.Controls.Add(this.LbPerguntarNota);
+            this.GrpSistema.Controls.Add(this.ChkGeraContaBanco);
+            this.GrpSistema.Controls.Add(this.LbGeraContaBanco);
+            this.GrpSistema.Controls.Add(this.TextTimeTotem);
+            this.GrpSistema.Controls.Add(this.LbTimeTotem);
+            this.GrpSistema.Controls.Add(this.TextTimeF7);
+            this.GrpSistema.Controls.Add(this.LbTimeF7);
+            this.GrpSistema.Controls.Add(this.ChkTresMoedas);
+            this.GrpSistema.Controls.Add(this.LbTresMoedas);
+            this.GrpSistema.Controls.Add(this.TextMoeda3);
+            this.GrpSistema.Controls.Add(this.LbMoeda3);
+            this.GrpSistema.Controls.Add(this.TextMoeda2);
+            this.GrpSistema.Controls.Add(this.LbMoeda2);
+            this.GrpSistema.Controls.Add(this.TextMoeda1);
+            this.GrpSistema.Controls.Add(this.LbMoeda1);
+            this.GrpSistema.Controls.Add(this.TextRepresentante);
+            this.GrpSistema.Controls.Add(this.LbRepresentante);
+            this.GrpSistema.Controls.Add(this.TextTeclado44);
+            this.GrpSistema.Controls.Add(this.LbTeclado44);
+            this.GrpSistema.Controls.Add(this.CmbApp);
+            this.GrpSistema.Controls.Add(this.LbApp);
             this.GrpSistema.Location = new Point(6, 177);
             this.GrpSistema.Name = "GrpSistema";
             this.GrpSistema.Size = new System.Drawing.Size(809, 160);
@@ -316,24 +316,24 @@ namespace SyraTix
             // 
             // GrpControle
             // 
-            this.GrpControle.Controls.Add((Control)this.ChkPedirPreQntd);
-            this.GrpControle.Controls.Add((Control)this.lbPedirPreQntd);
-            this.GrpControle.Controls.Add((Control)this.BtnVerImagemPDV);
-            this.GrpControle.Controls.Add((Control)this.LbCaminhoImagemPDV);
-            this.GrpControle.Controls.Add((Control)this.TextCaminhoImagemPDV);
-            this.GrpControle.Controls.Add((Control)this.BtnEscolherImagemPDV);
-            this.GrpControle.Controls.Add((Control)this.CmbResolucao);
-            this.GrpControle.Controls.Add((Control)this.PnlCorPDVSecundaria);
-            this.GrpControle.Controls.Add((Control)this.PnlCorPDVPredominante);
-            this.GrpControle.Controls.Add((Control)this.CmbCorPDV);
-            this.GrpControle.Controls.Add((Control)this.LbCorPDV);
-            this.GrpControle.Controls.Add((Control)this.LbResolucao);
-            this.GrpControle.Controls.Add((Control)this.ChkFullScreen);
-            this.GrpControle.Controls.Add((Control)this.LbFullScreen);
-            this.GrpControle.Controls.Add((Control)this.TextDescricaoCod);
-            this.GrpControle.Controls.Add((Control)this.LbDescricaoCod);
-            this.GrpControle.Controls.Add((Control)this.TextDescricao);
-            this.GrpControle.Controls.Add((Control)this.LbDescricao);
+            this.GrpControle.Controls.Add(this.ChkPedirPreQntd);
+            this.GrpControle.Controls.Add(this.lbPedirPreQntd);
+            this.GrpControle.Controls.Add(this.BtnVerImagemPDV);
+            this.GrpControle.Controls.Add(this.LbCaminhoImagemPDV);
+            this.GrpControle.Controls.Add(this.TextCaminhoImagemPDV);
+            this.GrpControle.Controls.Add(this.BtnEscolherImagemPDV);
+            this.GrpControle.Controls.Add(this.CmbResolucao);
+            this.GrpControle.Controls.Add(this.PnlCorPDVSecundaria);
+            this.GrpControle.Controls.Add(this.PnlCorPDVPredominante);
+            this.GrpControle.Controls.Add(this.CmbCorPDV);
+            this.GrpControle.Controls.Add(this.LbCorPDV);
+            this.GrpControle.Controls.Add(this.LbResolucao);
+            this.GrpControle.Controls.Add(this.ChkFullScreen);
+            this.GrpControle.Controls.Add(this.LbFullScreen);
+            this.GrpControle.Controls.Add(this.TextDescricaoCod);
+            this.GrpControle.Controls.Add(this.LbDescricaoCod);
+            this.GrpControle.Controls.Add(this.TextDescricao);
+            this.GrpControle.Controls.Add(this.LbDescricao);
             this.GrpControle.Location = new Point(6, 6);
             this.GrpControle.Name = "GrpControle";
             this.GrpControle.Size = new System.Drawing.Size(809, 165);
@@ -525,7 +525,7 @@ namespace SyraTix
             // 
             // TabTestes
             // 
-            this.TabTestes.Controls.Add((Control)this.TabTestesInterno);
+            this.TabTestes.Controls.Add(this.TabTestesInterno);
             this.TabTestes.Location = new Point(4, 22);
             this.TabTestes.Name = "TabTestes";
             this.TabTestes.Padding = new Padding(3);
@@ -536,10 +536,10 @@ namespace SyraTix
             // 
             // TabTestesInterno
             // 
-            this.TabTestesInterno.Controls.Add((Control)this.TabGerais);
-            this.TabTestesInterno.Controls.Add((Control)this.TabTestePing);
-            this.TabTestesInterno.Controls.Add((Control)this.TabVerifica_versoes);
-            this.TabTestesInterno.Controls.Add((Control)this.TabExportaImporta);
+            this.TabTestesInterno.Controls.Add(this.TabGerais);
+            this.TabTestesInterno.Controls.Add(this.TabTestePing);
+            this.TabTestesInterno.Controls.Add(this.TabVerifica_versoes);
+            this.TabTestesInterno.Controls.Add(this.TabExportaImporta);
             this.TabTestesInterno.Location = new Point(9, 10);
             this.TabTestesInterno.Name = "TabTestesInterno";
             this.TabTestesInterno.SelectedIndex = 0;
@@ -548,10 +548,10 @@ namespace SyraTix
             // 
             // TabGerais
             // 
-            this.TabGerais.Controls.Add((Control)this.grpConfigComandas);
-            this.TabGerais.Controls.Add((Control)this.GrpConfigPix);
-            this.TabGerais.Controls.Add((Control)this.GrpConfigura);
-            this.TabGerais.Controls.Add((Control)this.GrpEmpresa);
+            this.TabGerais.Controls.Add(this.grpConfigComandas);
+            this.TabGerais.Controls.Add(this.GrpConfigPix);
+            this.TabGerais.Controls.Add(this.GrpConfigura);
+            this.TabGerais.Controls.Add(this.GrpEmpresa);
             this.TabGerais.Location = new Point(4, 22);
             this.TabGerais.Name = "TabGerais";
             this.TabGerais.Padding = new Padding(3);
@@ -562,16 +562,16 @@ namespace SyraTix
             // 
             // grpConfigComandas
             // 
-            this.grpConfigComandas.Controls.Add((Control)this.ChkLiberarFechamento);
-            this.grpConfigComandas.Controls.Add((Control)this.LbLiberarFechamento);
-            this.grpConfigComandas.Controls.Add((Control)this.ChkDesmembrarCartao);
-            this.grpConfigComandas.Controls.Add((Control)this.LbDesmebrarCartao);
-            this.grpConfigComandas.Controls.Add((Control)this.TextPortServer);
-            this.grpConfigComandas.Controls.Add((Control)this.LbPortaServidor);
-            this.grpConfigComandas.Controls.Add((Control)this.TextIpServer);
-            this.grpConfigComandas.Controls.Add((Control)this.LbIpServer);
-            this.grpConfigComandas.Controls.Add((Control)this.ChkCartaoObrigatorio);
-            this.grpConfigComandas.Controls.Add((Control)this.LbCartaoObrigatorio);
+            this.grpConfigComandas.Controls.Add(this.ChkLiberarFechamento);
+            this.grpConfigComandas.Controls.Add(this.LbLiberarFechamento);
+            this.grpConfigComandas.Controls.Add(this.ChkDesmembrarCartao);
+            this.grpConfigComandas.Controls.Add(this.LbDesmebrarCartao);
+            this.grpConfigComandas.Controls.Add(this.TextPortServer);
+            this.grpConfigComandas.Controls.Add(this.LbPortaServidor);
+            this.grpConfigComandas.Controls.Add(this.TextIpServer);
+            this.grpConfigComandas.Controls.Add(this.LbIpServer);
+            this.grpConfigComandas.Controls.Add(this.ChkCartaoObrigatorio);
+            this.grpConfigComandas.Controls.Add(this.LbCartaoObrigatorio);
             this.grpConfigComandas.Location = new Point(6, 6);
             this.grpConfigComandas.Name = "grpConfigComandas";
             this.grpConfigComandas.Size = new System.Drawing.Size(783, 115);
@@ -680,11 +680,11 @@ namespace SyraTix
             // 
             // GrpConfigPix
             // 
-            this.GrpConfigPix.Controls.Add((Control)this.ChkImprimeComprovantePIX);
-            this.GrpConfigPix.Controls.Add((Control)this.LbImprimeComprovantePIX);
-            this.GrpConfigPix.Controls.Add((Control)this.CmbBancoPix);
-            this.GrpConfigPix.Controls.Add((Control)this.LbBancoPix);
-            this.GrpConfigPix.Controls.Add((Control)this.BtnConfigPix);
+            this.GrpConfigPix.Controls.Add(this.ChkImprimeComprovantePIX);
+            this.GrpConfigPix.Controls.Add(this.LbImprimeComprovantePIX);
+            this.GrpConfigPix.Controls.Add(this.CmbBancoPix);
+            this.GrpConfigPix.Controls.Add(this.LbBancoPix);
+            this.GrpConfigPix.Controls.Add(this.BtnConfigPix);
             this.GrpConfigPix.Location = new Point(6, 127);
             this.GrpConfigPix.Name = "GrpConfigPix";
             this.GrpConfigPix.Size = new System.Drawing.Size(385, 115);
@@ -749,8 +749,8 @@ namespace SyraTix
             // 
             // GrpConfigura
             // 
-            this.GrpConfigura.Controls.Add((Control)this.RichTextRetorno);
-            this.GrpConfigura.Controls.Add((Control)this.BtnConfiguraNota);
+            this.GrpConfigura.Controls.Add(this.RichTextRetorno);
+            this.GrpConfigura.Controls.Add(this.BtnConfiguraNota);
             this.GrpConfigura.Location = new Point(397, 127);
             this.GrpConfigura.Name = "GrpConfigura";
             this.GrpConfigura.Size = new System.Drawing.Size(392, 200);
@@ -784,8 +784,8 @@ namespace SyraTix
             // 
             // GrpEmpresa
             // 
-            this.GrpEmpresa.Controls.Add((Control)this.LbHelpApagarDadosEmpresa);
-            this.GrpEmpresa.Controls.Add((Control)this.BtnResetEmpresa);
+            this.GrpEmpresa.Controls.Add(this.LbHelpApagarDadosEmpresa);
+            this.GrpEmpresa.Controls.Add(this.BtnResetEmpresa);
             this.GrpEmpresa.Location = new Point(6, 248);
             this.GrpEmpresa.Name = "GrpEmpresa";
             this.GrpEmpresa.Size = new System.Drawing.Size(385, 79);
@@ -822,13 +822,13 @@ namespace SyraTix
             // 
             // TabTestePing
             // 
-            this.TabTestePing.Controls.Add((Control)this.ListResultadoPing);
-            this.TabTestePing.Controls.Add((Control)this.LbIpNome);
-            this.TabTestePing.Controls.Add((Control)this.LbVezes);
-            this.TabTestePing.Controls.Add((Control)this.TextVezes);
-            this.TabTestePing.Controls.Add((Control)this.LbHelpStatus);
-            this.TabTestePing.Controls.Add((Control)this.TextIpNome);
-            this.TabTestePing.Controls.Add((Control)this.BtnStatus);
+            this.TabTestePing.Controls.Add(this.ListResultadoPing);
+            this.TabTestePing.Controls.Add(this.LbIpNome);
+            this.TabTestePing.Controls.Add(this.LbVezes);
+            this.TabTestePing.Controls.Add(this.TextVezes);
+            this.TabTestePing.Controls.Add(this.LbHelpStatus);
+            this.TabTestePing.Controls.Add(this.TextIpNome);
+            this.TabTestePing.Controls.Add(this.BtnStatus);
             this.TabTestePing.Location = new Point(4, 22);
             this.TabTestePing.Name = "TabTestePing";
             this.TabTestePing.Padding = new Padding(3);
@@ -913,10 +913,10 @@ namespace SyraTix
             // 
             // TabVerifica_versoes
             // 
-            this.TabVerifica_versoes.Controls.Add((Control)this.BtnCancelarDownload);
-            this.TabVerifica_versoes.Controls.Add((Control)this.LbMsgDownload);
-            this.TabVerifica_versoes.Controls.Add((Control)this.ProgressBarDownload);
-            this.TabVerifica_versoes.Controls.Add((Control)this.BtnVerificaVersaoNetFrmework);
+            this.TabVerifica_versoes.Controls.Add(this.BtnCancelarDownload);
+            this.TabVerifica_versoes.Controls.Add(this.LbMsgDownload);
+            this.TabVerifica_versoes.Controls.Add(this.ProgressBarDownload);
+            this.TabVerifica_versoes.Controls.Add(this.BtnVerificaVersaoNetFrmework);
             this.TabVerifica_versoes.Location = new Point(4, 22);
             this.TabVerifica_versoes.Name = "TabVerifica_versoes";
             this.TabVerifica_versoes.Padding = new Padding(3);
@@ -974,10 +974,10 @@ namespace SyraTix
             // 
             // TabExportaImporta
             // 
-            this.TabExportaImporta.Controls.Add((Control)this.BtnLimparLocalExportar);
-            this.TabExportaImporta.Controls.Add((Control)this.LbLocalExportar);
-            this.TabExportaImporta.Controls.Add((Control)this.TextLocalExportar);
-            this.TabExportaImporta.Controls.Add((Control)this.BtnImportarConfig);
+            this.TabExportaImporta.Controls.Add(this.BtnLimparLocalExportar);
+            this.TabExportaImporta.Controls.Add(this.LbLocalExportar);
+            this.TabExportaImporta.Controls.Add(this.TextLocalExportar);
+            this.TabExportaImporta.Controls.Add(this.BtnImportarConfig);
         }
     }
 }

@@ -67,7 +67,7 @@ namespace SyraTix
             // 
             // TabImpressoras
             // 
-            this.TabImpressoras.Controls.Add((Control)this.GrpGeralmpressora);
+            this.TabImpressoras.Controls.Add(this.GrpGeralmpressora);
             this.TabImpressoras.Location = new Point(4, 22);
             this.TabImpressoras.Name = "TabImpressoras";
             this.TabImpressoras.Padding = new Padding(3);
@@ -78,57 +78,57 @@ namespace SyraTix
             // 
             // GrpGeralmpressora
             // 
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkImFicha);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbImpFicha);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkMatricialNaUSB);
-            this.GrpGeralmpressora.Controls.Add((Control)this.lbMatricialNaUSB);
-            this.GrpGeralmpressora.Controls.Add((Control)this.BtnRecarregaImpressoras);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbConfirmaImpressao);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkImprimirRend);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbImprimirEnd);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbQtdCopiasPedido);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextComandoGuilhotina);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbComandoGuilhotina);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbFormaGuilhotina);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbFormaGuilhotina);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkCortaGuilhotina);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbCortaGuilhotina);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbConfirmImpOrcamento);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkImprimeCodBarras);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbImprimeCodBarras);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkImprimeConta);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbImprimeConta);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextTipoImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbTipoImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkImprimeCliente);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbImprimeCliente);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkOrSimples);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbOrSimples);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkCabecalho);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbCabecalho);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkCompactaExpande);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbCompactaExpande);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextLinhasItem);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbLinhasItem);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbQtdCopiasPedido);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextQtdEspacoINI);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbQtdEspacoINI);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextQtdLinhasPular);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbQtdLinhasPular);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextQtdLinhasINI);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbQtdLinhasINI);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbPortaSerial);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbPortaSerial);
-            this.GrpGeralmpressora.Controls.Add((Control)this.TextParametroImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbParametroImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbModeloImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbModeloImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbNomeImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbNomeImpressora);
-            this.GrpGeralmpressora.Controls.Add((Control)this.CmbTipoInf);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbTipoInf);
-            this.GrpGeralmpressora.Controls.Add((Control)this.ChkImprimeOR);
-            this.GrpGeralmpressora.Controls.Add((Control)this.LbImprimeOR);
+            this.GrpGeralmpressora.Controls.Add(this.ChkImFicha);
+            this.GrpGeralmpressora.Controls.Add(this.LbImpFicha);
+            this.GrpGeralmpressora.Controls.Add(this.ChkMatricialNaUSB);
+            this.GrpGeralmpressora.Controls.Add(this.lbMatricialNaUSB);
+            this.GrpGeralmpressora.Controls.Add(this.BtnRecarregaImpressoras);
+            this.GrpGeralmpressora.Controls.Add(this.CmbConfirmaImpressao);
+            this.GrpGeralmpressora.Controls.Add(this.ChkImprimirRend);
+            this.GrpGeralmpressora.Controls.Add(this.LbImprimirEnd);
+            this.GrpGeralmpressora.Controls.Add(this.CmbQtdCopiasPedido);
+            this.GrpGeralmpressora.Controls.Add(this.TextComandoGuilhotina);
+            this.GrpGeralmpressora.Controls.Add(this.LbComandoGuilhotina);
+            this.GrpGeralmpressora.Controls.Add(this.CmbFormaGuilhotina);
+            this.GrpGeralmpressora.Controls.Add(this.LbFormaGuilhotina);
+            this.GrpGeralmpressora.Controls.Add(this.ChkCortaGuilhotina);
+            this.GrpGeralmpressora.Controls.Add(this.LbCortaGuilhotina);
+            this.GrpGeralmpressora.Controls.Add(this.LbConfirmImpOrcamento);
+            this.GrpGeralmpressora.Controls.Add(this.ChkImprimeCodBarras);
+            this.GrpGeralmpressora.Controls.Add(this.LbImprimeCodBarras);
+            this.GrpGeralmpressora.Controls.Add(this.ChkImprimeConta);
+            this.GrpGeralmpressora.Controls.Add(this.LbImprimeConta);
+            this.GrpGeralmpressora.Controls.Add(this.TextTipoImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.LbTipoImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.ChkImprimeCliente);
+            this.GrpGeralmpressora.Controls.Add(this.LbImprimeCliente);
+            this.GrpGeralmpressora.Controls.Add(this.ChkOrSimples);
+            this.GrpGeralmpressora.Controls.Add(this.LbOrSimples);
+            this.GrpGeralmpressora.Controls.Add(this.ChkCabecalho);
+            this.GrpGeralmpressora.Controls.Add(this.LbCabecalho);
+            this.GrpGeralmpressora.Controls.Add(this.ChkCompactaExpande);
+            this.GrpGeralmpressora.Controls.Add(this.LbCompactaExpande);
+            this.GrpGeralmpressora.Controls.Add(this.TextLinhasItem);
+            this.GrpGeralmpressora.Controls.Add(this.LbLinhasItem);
+            this.GrpGeralmpressora.Controls.Add(this.LbQtdCopiasPedido);
+            this.GrpGeralmpressora.Controls.Add(this.TextQtdEspacoINI);
+            this.GrpGeralmpressora.Controls.Add(this.LbQtdEspacoINI);
+            this.GrpGeralmpressora.Controls.Add(this.TextQtdLinhasPular);
+            this.GrpGeralmpressora.Controls.Add(this.LbQtdLinhasPular);
+            this.GrpGeralmpressora.Controls.Add(this.TextQtdLinhasINI);
+            this.GrpGeralmpressora.Controls.Add(this.LbQtdLinhasINI);
+            this.GrpGeralmpressora.Controls.Add(this.CmbPortaSerial);
+            this.GrpGeralmpressora.Controls.Add(this.LbPortaSerial);
+            this.GrpGeralmpressora.Controls.Add(this.TextParametroImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.LbParametroImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.CmbModeloImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.LbModeloImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.CmbNomeImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.LbNomeImpressora);
+            this.GrpGeralmpressora.Controls.Add(this.CmbTipoInf);
+            this.GrpGeralmpressora.Controls.Add(this.LbTipoInf);
+            this.GrpGeralmpressora.Controls.Add(this.ChkImprimeOR);
+            this.GrpGeralmpressora.Controls.Add(this.LbImprimeOR);
             this.GrpGeralmpressora.Location = new Point(6, 6);
             this.GrpGeralmpressora.Name = "GrpGeralmpressora";
             this.GrpGeralmpressora.Size = new System.Drawing.Size(809, 481);
@@ -631,8 +631,8 @@ namespace SyraTix
             // 
             // TabBalancaGaveta
             // 
-            this.TabBalancaGaveta.Controls.Add((Control)this.GrpBalanca);
-            this.TabBalancaGaveta.Controls.Add((Control)this.GrpGaveta);
+            this.TabBalancaGaveta.Controls.Add(this.GrpBalanca);
+            this.TabBalancaGaveta.Controls.Add(this.GrpGaveta);
             this.TabBalancaGaveta.Location = new Point(4, 22);
             this.TabBalancaGaveta.Name = "TabBalancaGaveta";
             this.TabBalancaGaveta.Padding = new Padding(3);
@@ -643,16 +643,16 @@ namespace SyraTix
             // 
             // GrpBalanca
             // 
-            this.GrpBalanca.Controls.Add((Control)this.CmbPortaBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.CmbPesoQuantidade);
-            this.GrpBalanca.Controls.Add((Control)this.LbPesoQuantidade);
-            this.GrpBalanca.Controls.Add((Control)this.CmbVelocidadeBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.LbVelocidadeBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.CmbModeloBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.LbModeloBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.LbPortaBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.CmbDigitoBalanca);
-            this.GrpBalanca.Controls.Add((Control)this.LbDigitoBalanca);
+            this.GrpBalanca.Controls.Add(this.CmbPortaBalanca);
+            this.GrpBalanca.Controls.Add(this.CmbPesoQuantidade);
+            this.GrpBalanca.Controls.Add(this.LbPesoQuantidade);
+            this.GrpBalanca.Controls.Add(this.CmbVelocidadeBalanca);
+            this.GrpBalanca.Controls.Add(this.LbVelocidadeBalanca);
+            this.GrpBalanca.Controls.Add(this.CmbModeloBalanca);
+            this.GrpBalanca.Controls.Add(this.LbModeloBalanca);
+            this.GrpBalanca.Controls.Add(this.LbPortaBalanca);
+            this.GrpBalanca.Controls.Add(this.CmbDigitoBalanca);
+            this.GrpBalanca.Controls.Add(this.LbDigitoBalanca);
             this.GrpBalanca.Location = new Point(6, 6);
             this.GrpBalanca.Name = "GrpBalanca";
             this.GrpBalanca.Size = new System.Drawing.Size(809, 115);
@@ -758,18 +758,18 @@ namespace SyraTix
             // 
             // GrpGaveta
             // 
-            this.GrpGaveta.Controls.Add((Control)this.CmbForma);
-            this.GrpGaveta.Controls.Add((Control)this.LbForma);
-            this.GrpGaveta.Controls.Add((Control)this.ChkSenhaAbreGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.LbSenhaAbreGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.ChkGavetaNova);
-            this.GrpGaveta.Controls.Add((Control)this.LbGavetaNova);
-            this.GrpGaveta.Controls.Add((Control)this.TextPortaGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.LbPortaGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.CmbTipoGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.LbTipoGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.ChkExisteGaveta);
-            this.GrpGaveta.Controls.Add((Control)this.LbExisteGaveta);
+            this.GrpGaveta.Controls.Add(this.CmbForma);
+            this.GrpGaveta.Controls.Add(this.LbForma);
+            this.GrpGaveta.Controls.Add(this.ChkSenhaAbreGaveta);
+            this.GrpGaveta.Controls.Add(this.LbSenhaAbreGaveta);
+            this.GrpGaveta.Controls.Add(this.ChkGavetaNova);
+            this.GrpGaveta.Controls.Add(this.LbGavetaNova);
+            this.GrpGaveta.Controls.Add(this.TextPortaGaveta);
+            this.GrpGaveta.Controls.Add(this.LbPortaGaveta);
+            this.GrpGaveta.Controls.Add(this.CmbTipoGaveta);
+            this.GrpGaveta.Controls.Add(this.LbTipoGaveta);
+            this.GrpGaveta.Controls.Add(this.ChkExisteGaveta);
+            this.GrpGaveta.Controls.Add(this.LbExisteGaveta);
             this.GrpGaveta.Location = new Point(6, 127);
             this.GrpGaveta.Name = "GrpGaveta";
             this.GrpGaveta.Size = new System.Drawing.Size(809, 115);
@@ -893,8 +893,8 @@ namespace SyraTix
             // 
             // TabImpostosTEF
             // 
-            this.TabImpostosTEF.Controls.Add((Control)this.PnlAguarde);
-            this.TabImpostosTEF.Controls.Add((Control)this.GrpAliqTef);
+            this.TabImpostosTEF.Controls.Add(this.PnlAguarde);
+            this.TabImpostosTEF.Controls.Add(this.GrpAliqTef);
             this.TabImpostosTEF.Location = new Point(4, 22);
             this.TabImpostosTEF.Name = "TabImpostosTEF";
             this.TabImpostosTEF.Padding = new Padding(3);
@@ -905,11 +905,11 @@ namespace SyraTix
             // 
             // PnlAguarde
             // 
-            this.PnlAguarde.Controls.Add((Control)this.LbStatus);
-            this.PnlAguarde.Controls.Add((Control)this.PBarDownload);
-            this.PnlAguarde.Controls.Add((Control)this.LbSair);
-            this.PnlAguarde.Controls.Add((Control)this.LbAguarde2);
-            this.PnlAguarde.Controls.Add((Control)this.LbAguarde);
+            this.PnlAguarde.Controls.Add(this.LbStatus);
+            this.PnlAguarde.Controls.Add(this.PBarDownload);
+            this.PnlAguarde.Controls.Add(this.LbSair);
+            this.PnlAguarde.Controls.Add(this.LbAguarde2);
+            this.PnlAguarde.Controls.Add(this.LbAguarde);
             this.PnlAguarde.BackColor = Color.White;
             this.PnlAguarde.BorderStyle = BorderStyle.FixedSingle;
             this.PnlAguarde.Location = new Point(3, 3);
@@ -969,8 +969,8 @@ namespace SyraTix
             // 
             // GrpAliqTef
             // 
-            this.GrpAliqTef.Controls.Add((Control)this.GrpAliquotas);
-            this.GrpAliqTef.Controls.Add((Control)this.GrpTEF);
+            this.GrpAliqTef.Controls.Add(this.GrpAliquotas);
+            this.GrpAliqTef.Controls.Add(this.GrpTEF);
             this.GrpAliqTef.Location = new Point(6, 6);
             this.GrpAliqTef.Name = "GrpAliqTef";
             this.GrpAliqTef.Size = new System.Drawing.Size(809, 481);
@@ -980,30 +980,30 @@ namespace SyraTix
             // 
             // GrpAliquotas
             // 
-            this.GrpAliquotas.Controls.Add((Control)this.TextA05);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA05);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA09);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA09);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA08);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA08);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA07);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA07);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA06);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA06);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA04);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA04);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA02);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA02);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA01);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA01);
-            this.GrpAliquotas.Controls.Add((Control)this.TextA03);
-            this.GrpAliquotas.Controls.Add((Control)this.LbA03);
-            this.GrpAliquotas.Controls.Add((Control)this.TextNaoTibutado);
-            this.GrpAliquotas.Controls.Add((Control)this.LbNaoTibutado);
-            this.GrpAliquotas.Controls.Add((Control)this.TextIsento);
-            this.GrpAliquotas.Controls.Add((Control)this.LbIsento);
-            this.GrpAliquotas.Controls.Add((Control)this.TextSubstituicao);
-            this.GrpAliquotas.Controls.Add((Control)this.LbSubstituicao);
+            this.GrpAliquotas.Controls.Add(this.TextA05);
+            this.GrpAliquotas.Controls.Add(this.LbA05);
+            this.GrpAliquotas.Controls.Add(this.TextA09);
+            this.GrpAliquotas.Controls.Add(this.LbA09);
+            this.GrpAliquotas.Controls.Add(this.TextA08);
+            this.GrpAliquotas.Controls.Add(this.LbA08);
+            this.GrpAliquotas.Controls.Add(this.TextA07);
+            this.GrpAliquotas.Controls.Add(this.LbA07);
+            this.GrpAliquotas.Controls.Add(this.TextA06);
+            this.GrpAliquotas.Controls.Add(this.LbA06);
+            this.GrpAliquotas.Controls.Add(this.TextA04);
+            this.GrpAliquotas.Controls.Add(this.LbA04);
+            this.GrpAliquotas.Controls.Add(this.TextA02);
+            this.GrpAliquotas.Controls.Add(this.LbA02);
+            this.GrpAliquotas.Controls.Add(this.TextA01);
+            this.GrpAliquotas.Controls.Add(this.LbA01);
+            this.GrpAliquotas.Controls.Add(this.TextA03);
+            this.GrpAliquotas.Controls.Add(this.LbA03);
+            this.GrpAliquotas.Controls.Add(this.TextNaoTibutado);
+            this.GrpAliquotas.Controls.Add(this.LbNaoTibutado);
+            this.GrpAliquotas.Controls.Add(this.TextIsento);
+            this.GrpAliquotas.Controls.Add(this.LbIsento);
+            this.GrpAliquotas.Controls.Add(this.TextSubstituicao);
+            this.GrpAliquotas.Controls.Add(this.LbSubstituicao);
             this.GrpAliquotas.Location = new Point(6, 19);
             this.GrpAliquotas.Name = "GrpAliquotas";
             this.GrpAliquotas.Size = new System.Drawing.Size(797, 160);
@@ -1229,28 +1229,28 @@ namespace SyraTix
             // 
             // GrpTEF
             // 
-            this.GrpTEF.Controls.Add((Control)this.LbAtencaoTempoTEF);
-            this.GrpTEF.Controls.Add((Control)this.LbHelpTempoTEF);
-            this.GrpTEF.Controls.Add((Control)this.TextTempoEsperaTEF);
-            this.GrpTEF.Controls.Add((Control)this.LbTempoEsperaTEF);
-            this.GrpTEF.Controls.Add((Control)this.CmbModeloTEF);
-            this.GrpTEF.Controls.Add((Control)this.LbTefDarumaGetCard);
-            this.GrpTEF.Controls.Add((Control)this.TextCNPJCredCartao);
-            this.GrpTEF.Controls.Add((Control)this.LbCNPJCredCartao);
-            this.GrpTEF.Controls.Add((Control)this.TextTempoEsperaImpressao);
-            this.GrpTEF.Controls.Add((Control)this.LbTempoEsperaImpressao);
-            this.GrpTEF.Controls.Add((Control)this.ChkCieloPremia);
-            this.GrpTEF.Controls.Add((Control)this.LbCieloPremia);
-            this.GrpTEF.Controls.Add((Control)this.TextCodPdvTef);
-            this.GrpTEF.Controls.Add((Control)this.LbCodPdvTef);
-            this.GrpTEF.Controls.Add((Control)this.TextCaminhoDPOS);
-            this.GrpTEF.Controls.Add((Control)this.LbCaminhoDPOS);
-            this.GrpTEF.Controls.Add((Control)this.ChkConsChq);
-            this.GrpTEF.Controls.Add((Control)this.LbConsChq);
-            this.GrpTEF.Controls.Add((Control)this.CmbQtdViasTef);
-            this.GrpTEF.Controls.Add((Control)this.LbQtdViasTef);
-            this.GrpTEF.Controls.Add((Control)this.CmbQtdLinhasTEF);
-            this.GrpTEF.Controls.Add((Control)this.LbQtdLinhasTEF);
+            this.GrpTEF.Controls.Add(this.LbAtencaoTempoTEF);
+            this.GrpTEF.Controls.Add(this.LbHelpTempoTEF);
+            this.GrpTEF.Controls.Add(this.TextTempoEsperaTEF);
+            this.GrpTEF.Controls.Add(this.LbTempoEsperaTEF);
+            this.GrpTEF.Controls.Add(this.CmbModeloTEF);
+            this.GrpTEF.Controls.Add(this.LbTefDarumaGetCard);
+            this.GrpTEF.Controls.Add(this.TextCNPJCredCartao);
+            this.GrpTEF.Controls.Add(this.LbCNPJCredCartao);
+            this.GrpTEF.Controls.Add(this.TextTempoEsperaImpressao);
+            this.GrpTEF.Controls.Add(this.LbTempoEsperaImpressao);
+            this.GrpTEF.Controls.Add(this.ChkCieloPremia);
+            this.GrpTEF.Controls.Add(this.LbCieloPremia);
+            this.GrpTEF.Controls.Add(this.TextCodPdvTef);
+            this.GrpTEF.Controls.Add(this.LbCodPdvTef);
+            this.GrpTEF.Controls.Add(this.TextCaminhoDPOS);
+            this.GrpTEF.Controls.Add(this.LbCaminhoDPOS);
+            this.GrpTEF.Controls.Add(this.ChkConsChq);
+            this.GrpTEF.Controls.Add(this.LbConsChq);
+            this.GrpTEF.Controls.Add(this.CmbQtdViasTef);
+            this.GrpTEF.Controls.Add(this.LbQtdViasTef);
+            this.GrpTEF.Controls.Add(this.CmbQtdLinhasTEF);
+            this.GrpTEF.Controls.Add(this.LbQtdLinhasTEF);
             this.GrpTEF.Location = new Point(6, 185);
             this.GrpTEF.Name = "GrpTEF";
             this.GrpTEF.Size = new System.Drawing.Size(797, 290);

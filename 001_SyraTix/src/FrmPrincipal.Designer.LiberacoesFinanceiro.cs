@@ -130,14 +130,14 @@ namespace SyraTix
             // 
             // GrpPadroes
             // 
-            this.GrpPadroes.Controls.Add((Control)this.TextTexto2);
-            this.GrpPadroes.Controls.Add((Control)this.LbTexto2);
-            this.GrpPadroes.Controls.Add((Control)this.LbClientePadrao);
-            this.GrpPadroes.Controls.Add((Control)this.TextTexto1);
-            this.GrpPadroes.Controls.Add((Control)this.TextClientePadrao);
-            this.GrpPadroes.Controls.Add((Control)this.lbFornecedor);
-            this.GrpPadroes.Controls.Add((Control)this.LbTexto1);
-            this.GrpPadroes.Controls.Add((Control)this.TextFornecedor);
+            this.GrpPadroes.Controls.Add(this.TextTexto2);
+            this.GrpPadroes.Controls.Add(this.LbTexto2);
+            this.GrpPadroes.Controls.Add(this.LbClientePadrao);
+            this.GrpPadroes.Controls.Add(this.TextTexto1);
+            this.GrpPadroes.Controls.Add(this.TextClientePadrao);
+            this.GrpPadroes.Controls.Add(this.lbFornecedor);
+            this.GrpPadroes.Controls.Add(this.LbTexto1);
+            this.GrpPadroes.Controls.Add(this.TextFornecedor);
             this.GrpPadroes.Location = new Point(357, 127);
             this.GrpPadroes.Name = "GrpPadroes";
             this.GrpPadroes.Size = new System.Drawing.Size(458, 160);
@@ -223,9 +223,9 @@ namespace SyraTix
             // 
             // TabLiberacoesGerais
             // 
-            this.TabLiberacoesGerais.Controls.Add((Control)this.GrpScanTech);
-            this.TabLiberacoesGerais.Controls.Add((Control)this.GrpGeralLiberacoes);
-            this.TabLiberacoesGerais.Controls.Add((Control)this.GrpSenhas);
+            this.TabLiberacoesGerais.Controls.Add(this.GrpScanTech);
+            this.TabLiberacoesGerais.Controls.Add(this.GrpGeralLiberacoes);
+            this.TabLiberacoesGerais.Controls.Add(this.GrpSenhas);
             this.TabLiberacoesGerais.Location = new Point(4, 22);
             this.TabLiberacoesGerais.Name = "TabLiberacoesGerais";
             this.TabLiberacoesGerais.Padding = new Padding(3);
@@ -236,27 +236,27 @@ namespace SyraTix
             // 
             // GrpScanTech
             // 
-            this.GrpScanTech.Controls.Add((Control)this.TextUrlBase3);
-            this.GrpScanTech.Controls.Add((Control)this.LbUrlBase3);
-            this.GrpScanTech.Controls.Add((Control)this.TextUrlBase2);
-            this.GrpScanTech.Controls.Add((Control)this.LbUrlBase2);
-            this.GrpScanTech.Controls.Add((Control)this.TextUrlBase1);
-            this.GrpScanTech.Controls.Add((Control)this.LbUrlBase1);
-            this.GrpScanTech.Controls.Add((Control)this.ChkVerSenha);
-            this.GrpScanTech.Controls.Add((Control)this.TextUsuarioApi);
-            this.GrpScanTech.Controls.Add((Control)this.LbUsuarioScanTech);
-            this.GrpScanTech.Controls.Add((Control)this.TextTempo);
-            this.GrpScanTech.Controls.Add((Control)this.LbTempo);
-            this.GrpScanTech.Controls.Add((Control)this.TextSenhaApi);
-            this.GrpScanTech.Controls.Add((Control)this.LbSenhaApi);
-            this.GrpScanTech.Controls.Add((Control)this.LbIntegracao);
-            this.GrpScanTech.Controls.Add((Control)this.ChkIntegracao);
-            this.GrpScanTech.Controls.Add((Control)this.TextIdLocal);
-            this.GrpScanTech.Controls.Add((Control)this.LbIdLocalScanTech);
-            this.GrpScanTech.Controls.Add((Control)this.TextIdEmpresaScanTech);
-            this.GrpScanTech.Controls.Add((Control)this.LbIdEmpresa);
-            this.GrpScanTech.Controls.Add((Control)this.LbAtivaScanTech);
-            this.GrpScanTech.Controls.Add((Control)this.ChkAtivaScanTech);
+            this.GrpScanTech.Controls.Add(this.TextUrlBase3);
+            this.GrpScanTech.Controls.Add(this.LbUrlBase3);
+            this.GrpScanTech.Controls.Add(this.TextUrlBase2);
+            this.GrpScanTech.Controls.Add(this.LbUrlBase2);
+            this.GrpScanTech.Controls.Add(this.TextUrlBase1);
+            this.GrpScanTech.Controls.Add(this.LbUrlBase1);
+            this.GrpScanTech.Controls.Add(this.ChkVerSenha);
+            this.GrpScanTech.Controls.Add(this.TextUsuarioApi);
+            this.GrpScanTech.Controls.Add(this.LbUsuarioScanTech);
+            this.GrpScanTech.Controls.Add(this.TextTempo);
+            this.GrpScanTech.Controls.Add(this.LbTempo);
+            this.GrpScanTech.Controls.Add(this.TextSenhaApi);
+            this.GrpScanTech.Controls.Add(this.LbSenhaApi);
+            this.GrpScanTech.Controls.Add(this.LbIntegracao);
+            this.GrpScanTech.Controls.Add(this.ChkIntegracao);
+            this.GrpScanTech.Controls.Add(this.TextIdLocal);
+            this.GrpScanTech.Controls.Add(this.LbIdLocalScanTech);
+            this.GrpScanTech.Controls.Add(this.TextIdEmpresaScanTech);
+            this.GrpScanTech.Controls.Add(this.LbIdEmpresa);
+            this.GrpScanTech.Controls.Add(this.LbAtivaScanTech);
+            this.GrpScanTech.Controls.Add(this.ChkAtivaScanTech);
             this.GrpScanTech.Location = new Point(9, 294);
             this.GrpScanTech.Name = "GrpScanTech";
             this.GrpScanTech.Size = new System.Drawing.Size(802, 188);
@@ -472,13 +472,13 @@ namespace SyraTix
             // 
             // GrpGeralLiberacoes
             // 
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.TextCodigoUsuario);
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.LbCodigoUsuario);
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.ChkContraValeCH);
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.LbContraValeCh);
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.LbTiposDeBloqueio);
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.CmbTipoBloqueio);
-            this.GrpGeralLiberacoes.Controls.Add((Control)this.LbTipoBloqueio);
+            this.GrpGeralLiberacoes.Controls.Add(this.TextCodigoUsuario);
+            this.GrpGeralLiberacoes.Controls.Add(this.LbCodigoUsuario);
+            this.GrpGeralLiberacoes.Controls.Add(this.ChkContraValeCH);
+            this.GrpGeralLiberacoes.Controls.Add(this.LbContraValeCh);
+            this.GrpGeralLiberacoes.Controls.Add(this.LbTiposDeBloqueio);
+            this.GrpGeralLiberacoes.Controls.Add(this.CmbTipoBloqueio);
+            this.GrpGeralLiberacoes.Controls.Add(this.LbTipoBloqueio);
             this.GrpGeralLiberacoes.Location = new Point(9, 124);
             this.GrpGeralLiberacoes.Name = "GrpGeralLiberacoes";
             this.GrpGeralLiberacoes.Size = new System.Drawing.Size(802, 169);
@@ -538,20 +538,20 @@ namespace SyraTix
             // 
             // GrpSenhas
             // 
-            this.GrpSenhas.Controls.Add((Control)this.ChkSenhaF19);
-            this.GrpSenhas.Controls.Add((Control)this.LbSenhaF19);
-            this.GrpSenhas.Controls.Add((Control)this.ChkMostraTotal);
-            this.GrpSenhas.Controls.Add((Control)this.LbMostraTotal);
-            this.GrpSenhas.Controls.Add((Control)this.ChkMostraF19);
-            this.GrpSenhas.Controls.Add((Control)this.LbMostraF19);
-            this.GrpSenhas.Controls.Add((Control)this.ChkSenhaF3);
-            this.GrpSenhas.Controls.Add((Control)this.LbSenhaF3);
-            this.GrpSenhas.Controls.Add((Control)this.ChkSenhaSemPreco);
-            this.GrpSenhas.Controls.Add((Control)this.LbSenhaSemPreco);
-            this.GrpSenhas.Controls.Add((Control)this.ChkCancelamentoItem);
-            this.GrpSenhas.Controls.Add((Control)this.LbCancelamentoItem);
-            this.GrpSenhas.Controls.Add((Control)this.ChkSenhaCancelamento);
-            this.GrpSenhas.Controls.Add((Control)this.LbSenhaCancelamento);
+            this.GrpSenhas.Controls.Add(this.ChkSenhaF19);
+            this.GrpSenhas.Controls.Add(this.LbSenhaF19);
+            this.GrpSenhas.Controls.Add(this.ChkMostraTotal);
+            this.GrpSenhas.Controls.Add(this.LbMostraTotal);
+            this.GrpSenhas.Controls.Add(this.ChkMostraF19);
+            this.GrpSenhas.Controls.Add(this.LbMostraF19);
+            this.GrpSenhas.Controls.Add(this.ChkSenhaF3);
+            this.GrpSenhas.Controls.Add(this.LbSenhaF3);
+            this.GrpSenhas.Controls.Add(this.ChkSenhaSemPreco);
+            this.GrpSenhas.Controls.Add(this.LbSenhaSemPreco);
+            this.GrpSenhas.Controls.Add(this.ChkCancelamentoItem);
+            this.GrpSenhas.Controls.Add(this.LbCancelamentoItem);
+            this.GrpSenhas.Controls.Add(this.ChkSenhaCancelamento);
+            this.GrpSenhas.Controls.Add(this.LbSenhaCancelamento);
             this.GrpSenhas.Location = new Point(9, 9);
             this.GrpSenhas.Name = "GrpSenhas";
             this.GrpSenhas.Size = new System.Drawing.Size(802, 109);
@@ -701,12 +701,12 @@ namespace SyraTix
             // 
             // TabConfigFinanceiro
             // 
-            this.TabConfigFinanceiro.Controls.Add((Control)this.GrpFin);
-            this.TabConfigFinanceiro.Controls.Add((Control)this.GrpDescont);
-            this.TabConfigFinanceiro.Controls.Add((Control)this.GrpGeralFinanceiro);
-            this.TabConfigFinanceiro.Controls.Add((Control)this.GrpContraVale);
-            this.TabConfigFinanceiro.Controls.Add((Control)this.GrpTotNaoFisc);
-            this.TabConfigFinanceiro.Controls.Add((Control)this.GrpTotaliz);
+            this.TabConfigFinanceiro.Controls.Add(this.GrpFin);
+            this.TabConfigFinanceiro.Controls.Add(this.GrpDescont);
+            this.TabConfigFinanceiro.Controls.Add(this.GrpGeralFinanceiro);
+            this.TabConfigFinanceiro.Controls.Add(this.GrpContraVale);
+            this.TabConfigFinanceiro.Controls.Add(this.GrpTotNaoFisc);
+            this.TabConfigFinanceiro.Controls.Add(this.GrpTotaliz);
             this.TabConfigFinanceiro.Location = new Point(4, 22);
             this.TabConfigFinanceiro.Name = "TabConfigFinanceiro";
             this.TabConfigFinanceiro.Padding = new Padding(3);
@@ -717,8 +717,8 @@ namespace SyraTix
             // 
             // GrpFin
             // 
-            this.GrpFin.Controls.Add((Control)this.TextLimiteSangria);
-            this.GrpFin.Controls.Add((Control)this.LbLimiteSangria);
+            this.GrpFin.Controls.Add(this.TextLimiteSangria);
+            this.GrpFin.Controls.Add(this.LbLimiteSangria);
             this.GrpFin.Location = new Point(610, 127);
             this.GrpFin.Name = "GrpFin";
             this.GrpFin.Size = new System.Drawing.Size(202, 159);
@@ -747,10 +747,10 @@ namespace SyraTix
             // 
             // GrpDescont
             // 
-            this.GrpDescont.Controls.Add((Control)this.ChkDescontAtacado);
-            this.GrpDescont.Controls.Add((Control)this.LbAtacado);
-            this.GrpDescont.Controls.Add((Control)this.TextVlrDescont);
-            this.GrpDescont.Controls.Add((Control)this.LbVlrDescAtacado);
+            this.GrpDescont.Controls.Add(this.ChkDescontAtacado);
+            this.GrpDescont.Controls.Add(this.LbAtacado);
+            this.GrpDescont.Controls.Add(this.TextVlrDescont);
+            this.GrpDescont.Controls.Add(this.LbVlrDescAtacado);
             this.GrpDescont.Location = new Point(410, 380);
             this.GrpDescont.Name = "GrpDescont";
             this.GrpDescont.Size = new System.Drawing.Size(403, 106);
@@ -799,23 +799,23 @@ namespace SyraTix
             // 
             // GrpGeralFinanceiro
             // 
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.ChkSenhaDiasCheque);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbSenhaDiasCheque);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.ChkTrocoSolidario);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbTrocoSolidario);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbHelpVale);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.TextImpContraVale);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.ChkHistCliente);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbHistCliente);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbImpContraVale);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.ChkDescontoCliente);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbDescontoCliente);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.ChkImprimirSaldoCliente);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbImprimirSaldoCliente);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.TextMaximoDesconto);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbMaximoDesconto);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.ChkExibirSaldoClienteTela);
-            this.GrpGeralFinanceiro.Controls.Add((Control)this.LbExibirSaldoClienteTela);
+            this.GrpGeralFinanceiro.Controls.Add(this.ChkSenhaDiasCheque);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbSenhaDiasCheque);
+            this.GrpGeralFinanceiro.Controls.Add(this.ChkTrocoSolidario);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbTrocoSolidario);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbHelpVale);
+            this.GrpGeralFinanceiro.Controls.Add(this.TextImpContraVale);
+            this.GrpGeralFinanceiro.Controls.Add(this.ChkHistCliente);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbHistCliente);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbImpContraVale);
+            this.GrpGeralFinanceiro.Controls.Add(this.ChkDescontoCliente);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbDescontoCliente);
+            this.GrpGeralFinanceiro.Controls.Add(this.ChkImprimirSaldoCliente);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbImprimirSaldoCliente);
+            this.GrpGeralFinanceiro.Controls.Add(this.TextMaximoDesconto);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbMaximoDesconto);
+            this.GrpGeralFinanceiro.Controls.Add(this.ChkExibirSaldoClienteTela);
+            this.GrpGeralFinanceiro.Controls.Add(this.LbExibirSaldoClienteTela);
             this.GrpGeralFinanceiro.Location = new Point(6, 6);
             this.GrpGeralFinanceiro.Name = "GrpGeralFinanceiro";
             this.GrpGeralFinanceiro.Size = new System.Drawing.Size(807, 115);
@@ -996,10 +996,10 @@ namespace SyraTix
             // 
             // GrpContraVale
             // 
-            this.GrpContraVale.Controls.Add((Control)this.ChkValorConvenioMaior);
-            this.GrpContraVale.Controls.Add((Control)this.LbValorConvenioMaior);
-            this.GrpContraVale.Controls.Add((Control)this.TextLimiteVale);
-            this.GrpContraVale.Controls.Add((Control)this.LbLimiteVale);
+            this.GrpContraVale.Controls.Add(this.ChkValorConvenioMaior);
+            this.GrpContraVale.Controls.Add(this.LbValorConvenioMaior);
+            this.GrpContraVale.Controls.Add(this.TextLimiteVale);
+            this.GrpContraVale.Controls.Add(this.LbLimiteVale);
             this.GrpContraVale.Location = new Point(410, 292);
             this.GrpContraVale.Name = "GrpContraVale";
             this.GrpContraVale.Size = new System.Drawing.Size(403, 79);
@@ -1048,12 +1048,12 @@ namespace SyraTix
             // 
             // GrpTotNaoFisc
             // 
-            this.GrpTotNaoFisc.Controls.Add((Control)this.TextRecebimentos);
-            this.GrpTotNaoFisc.Controls.Add((Control)this.LbRecebimentos);
-            this.GrpTotNaoFisc.Controls.Add((Control)this.TextSangria);
-            this.GrpTotNaoFisc.Controls.Add((Control)this.LbSangria);
-            this.GrpTotNaoFisc.Controls.Add((Control)this.TextSuprimento);
-            this.GrpTotNaoFisc.Controls.Add((Control)this.LbSuprimento);
+            this.GrpTotNaoFisc.Controls.Add(this.TextRecebimentos);
+            this.GrpTotNaoFisc.Controls.Add(this.LbRecebimentos);
+            this.GrpTotNaoFisc.Controls.Add(this.TextSangria);
+            this.GrpTotNaoFisc.Controls.Add(this.LbSangria);
+            this.GrpTotNaoFisc.Controls.Add(this.TextSuprimento);
+            this.GrpTotNaoFisc.Controls.Add(this.LbSuprimento);
             this.GrpTotNaoFisc.Location = new Point(409, 127);
             this.GrpTotNaoFisc.Name = "GrpTotNaoFisc";
             this.GrpTotNaoFisc.Size = new System.Drawing.Size(195, 159);
@@ -1120,28 +1120,28 @@ namespace SyraTix
             // 
             // GrpTotaliz
             // 
-            this.GrpTotaliz.Controls.Add((Control)this.TextPix);
-            this.GrpTotaliz.Controls.Add((Control)this.LbPix);
-            this.GrpTotaliz.Controls.Add((Control)this.TextPrazo);
-            this.GrpTotaliz.Controls.Add((Control)this.LbPrazo);
-            this.GrpTotaliz.Controls.Add((Control)this.TextBolsaEscola);
-            this.GrpTotaliz.Controls.Add((Control)this.LbBolsaEscola);
-            this.GrpTotaliz.Controls.Add((Control)this.TextVale);
-            this.GrpTotaliz.Controls.Add((Control)this.LbVale);
-            this.GrpTotaliz.Controls.Add((Control)this.TextConvenio);
-            this.GrpTotaliz.Controls.Add((Control)this.LbConvenio);
-            this.GrpTotaliz.Controls.Add((Control)this.TextTicket);
-            this.GrpTotaliz.Controls.Add((Control)this.LbTicket);
-            this.GrpTotaliz.Controls.Add((Control)this.TextCartaoDebito);
-            this.GrpTotaliz.Controls.Add((Control)this.LbCartaoDebito);
-            this.GrpTotaliz.Controls.Add((Control)this.TextCartao);
-            this.GrpTotaliz.Controls.Add((Control)this.LbCartao);
-            this.GrpTotaliz.Controls.Add((Control)this.TextChequePre);
-            this.GrpTotaliz.Controls.Add((Control)this.LbChequePre);
-            this.GrpTotaliz.Controls.Add((Control)this.TextCheque);
-            this.GrpTotaliz.Controls.Add((Control)this.LbCheque);
-            this.GrpTotaliz.Controls.Add((Control)this.TextDinheiro);
-            this.GrpTotaliz.Controls.Add((Control)this.LbDinheiro);
+            this.GrpTotaliz.Controls.Add(this.TextPix);
+            this.GrpTotaliz.Controls.Add(this.LbPix);
+            this.GrpTotaliz.Controls.Add(this.TextPrazo);
+            this.GrpTotaliz.Controls.Add(this.LbPrazo);
+            this.GrpTotaliz.Controls.Add(this.TextBolsaEscola);
+            this.GrpTotaliz.Controls.Add(this.LbBolsaEscola);
+            this.GrpTotaliz.Controls.Add(this.TextVale);
+            this.GrpTotaliz.Controls.Add(this.LbVale);
+            this.GrpTotaliz.Controls.Add(this.TextConvenio);
+            this.GrpTotaliz.Controls.Add(this.LbConvenio);
+            this.GrpTotaliz.Controls.Add(this.TextTicket);
+            this.GrpTotaliz.Controls.Add(this.LbTicket);
+            this.GrpTotaliz.Controls.Add(this.TextCartaoDebito);
+            this.GrpTotaliz.Controls.Add(this.LbCartaoDebito);
+            this.GrpTotaliz.Controls.Add(this.TextCartao);
+            this.GrpTotaliz.Controls.Add(this.LbCartao);
+            this.GrpTotaliz.Controls.Add(this.TextChequePre);
+            this.GrpTotaliz.Controls.Add(this.LbChequePre);
+            this.GrpTotaliz.Controls.Add(this.TextCheque);
+            this.GrpTotaliz.Controls.Add(this.LbCheque);
+            this.GrpTotaliz.Controls.Add(this.TextDinheiro);
+            this.GrpTotaliz.Controls.Add(this.LbDinheiro);
             this.GrpTotaliz.Location = new Point(5, 127);
             this.GrpTotaliz.Name = "GrpTotaliz";
             this.GrpTotaliz.Size = new System.Drawing.Size(398, 359);
