@@ -51,8 +51,8 @@ namespace SyraTix
         {
             this.BeginInvoke(new MethodInvoker(() =>
             {
-                double BytesIn = double.Parse((e.BytesReceived / 1024).ToString());
-                double TotalBytes = double.Parse((e.TotalBytesToReceive / 1024).ToString());
+                double BytesIn = e.BytesReceived / 1024;
+                double TotalBytes = e.TotalBytesToReceive / 1024;
                 double falta = TotalBytes - BytesIn;
                 LbMsgDownload.Text = $"{e.ProgressPercentage} %   |  Já baixado : {BytesIn}Kb  |  Tamanho Total : {TotalBytes}Kb  |  Falta : {falta:F2}Kb";
                 LbMsgDownload.Refresh();
@@ -131,8 +131,8 @@ namespace SyraTix
         {
             this.BeginInvoke(new MethodInvoker(() =>
             {
-                double BytesIn = double.Parse((e.BytesReceived / 1024).ToString());
-                double TotalBytes = double.Parse((e.TotalBytesToReceive / 1024).ToString());
+                double BytesIn = e.BytesReceived / 1024;
+                double TotalBytes = e.TotalBytesToReceive / 1024;
                 double falta = TotalBytes - BytesIn;
                 LbPerc.Text = $"{e.ProgressPercentage} %   |  Já baixado : {BytesIn}Kb  |  Tamanho Total : {TotalBytes}Kb  |  Falta : {falta:F2}Kb";
                 LbPerc.Refresh();
@@ -445,28 +445,26 @@ namespace SyraTix
 
         private void RemoveDadosEmpresaIni(string pArquivoConfiguração)
         {
-            string[] args;
-
-            args = File.ReadAllLines(pArquivoConfiguração);
+            string[] Linhas = File.ReadAllLines(pArquivoConfiguração);
 
             using (StreamWriter sw = new(pArquivoConfiguração))
             {
-                if (args.Length > 1 && args[1].Contains("RAZAO="))
+                if (Linhas.Length > 1 && Linhas[1].Contains("RAZAO="))
                 {
-                    for (int j = 0; j < args.Length; j++)
+                    for (int j = 0; j < Linhas.Length; j++)
                     {
                         if (j < 1 || j > 10)
                         {
-                            sw.WriteLine(args[j]);
+                            sw.WriteLine(Linhas[j]);
                         }
                     }
                     MessageBox.Show("Dados da empresa removidos com sucesso !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    for (int j = 0; j < args.Length; j++)
+                    for (int j = 0; j < Linhas.Length; j++)
                     {
-                        sw.WriteLine(args[j]);
+                        sw.WriteLine(Linhas[j]);
                     }
                     MessageBox.Show("Estrutura de arquivo de configuração inválida !", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }

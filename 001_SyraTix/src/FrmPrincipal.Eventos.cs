@@ -167,7 +167,7 @@ namespace SyraTix
                     {
                         string NomeGrupBox = controle.Name;
 
-                        foreach (var item in ((GroupBox)controle).Controls)
+                        foreach (var item in controle.Controls)
                         {
                             if (item.GetType() == typeof(CheckBox))
                             {
@@ -243,9 +243,9 @@ namespace SyraTix
         {
             TbAbas.SelectedIndex = pindexAba;
 
-            q(TbAbas.TabPages[pindexAba]);
+            ProcuraCampo(TbAbas.TabPages[pindexAba]);
 
-            void q(Control root)
+            void ProcuraCampo(Control root)
             {
                 foreach (Control childControl in root.Controls)
                 {
@@ -255,13 +255,13 @@ namespace SyraTix
                         {
                             foreach (Control childItemTabPag in itemTabPage.Controls)
                             {
-                                q(itemTabPage);
+                                ProcuraCampo(itemTabPage);
                             }
                         }
                     }
                     else if (childControl.GetType() == typeof(GroupBox))
                     {
-                        foreach (Control Ctl in ((GroupBox)childControl).Controls)
+                        foreach (Control Ctl in childControl.Controls)
                         {
                             if (Ctl.GetType() == typeof(TextBox) || Ctl.GetType() == typeof(ComboBox) || Ctl.GetType() == typeof(CheckBox))
                             {
@@ -271,15 +271,15 @@ namespace SyraTix
 
                                     if(Ctl.GetType() == typeof(ComboBox))
                                     {
-                                        ((ComboBox)Ctl).Focus();
+                                        Ctl.Focus();
                                         ((ComboBox)Ctl).DroppedDown = true;
                                     }
 
                                     if(Ctl.GetType() == typeof(CheckBox))
                                     {
                                         Ctl.Focus();
-                                        ((CheckBox)Ctl).BackColor = Color.Black;
-                                        ((CheckBox)Ctl).ForeColor = Color.White;
+                                        Ctl.BackColor = Color.Black;
+                                        Ctl.ForeColor = Color.White;
 
                                         return;
                                     }
@@ -307,15 +307,15 @@ namespace SyraTix
 
                                 if (childControl.GetType() == typeof(ComboBox))
                                 {
-                                    ((ComboBox)childControl).Focus();
+                                    childControl.Focus();
                                     ((ComboBox)childControl).DroppedDown = true;
                                 }
 
                                 if (childControl.GetType() == typeof(CheckBox))
                                 {
                                     childControl.Focus();
-                                    ((CheckBox)childControl).BackColor = Color.Black;
-                                    ((CheckBox)childControl).ForeColor = Color.White;
+                                    childControl.BackColor = Color.Black;
+                                    childControl.ForeColor = Color.White;
 
                                     return;
                                 }

@@ -22,10 +22,10 @@ namespace SyraTix
             // Integer division by 1024 runs on the long before the value reaches double, so sizes
             // are whole kilobytes and any remainder is dropped; for example 5000 bytes shows as 4
             // Kb.
-            double BytesReceived = double.Parse((e.BytesReceived / 1024).ToString());
+            double BytesReceived = e.BytesReceived / 1024;
             // If the server sends no length, TotalBytesToReceive is -1, and integer division gives
             // 0 Kb here, so the remaining amount goes negative.
-            double TotalBytes = double.Parse((e.TotalBytesToReceive / 1024).ToString());
+            double TotalBytes = e.TotalBytesToReceive / 1024;
             // Both operands are already whole numbers, so the "F2" format below always ends in
             // ".00".
             double Falta = TotalBytes - BytesReceived;
@@ -727,7 +727,7 @@ namespace SyraTix
             }
             else
             { 
-                TestePing(Convert.ToInt32(TextVezes.Text));
+                TestePing(ResultadoVezes);
             }           
         }
 
@@ -786,7 +786,7 @@ namespace SyraTix
             Cursor.Current = Cursors.WaitCursor;
 
             // The accepted range is 1 to 20 pings; anything outside it is rejected.
-            if ((Convert.ToInt32(Vezes) > 20) || (Convert.ToInt32(Vezes) < 1))
+            if ((Vezes > 20) || (Vezes < 1))
             {
                 MessageBox.Show("Valor de vezes inválido", "Aviso !", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }

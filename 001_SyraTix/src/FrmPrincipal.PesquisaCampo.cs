@@ -33,7 +33,7 @@ namespace SyraTix
                     if (control is TextBox)
                     {
                         //Testa se campo está Habilitado
-                        if (((TextBox)control).Enabled == true)
+                        if (control.Enabled == true)
                         {
                             // A disabled control is not focused; the user gets a warning instead
                             // and the search stops.
@@ -47,9 +47,9 @@ namespace SyraTix
                     else if (control is ComboBox)
                     {
                         //Testa se campo está Habilitado
-                        if (((ComboBox)control).Enabled == true)
+                        if (control.Enabled == true)
                         {
-                            ((ComboBox)control).BackColor = Color.Khaki;
+                            control.BackColor = Color.Khaki;
                             ((ComboBox)control).DroppedDown = true;
                             // Only combo boxes are painted Khaki here; text boxes rely on the
                             // Enter handler wired by CorTextBox for their colour.
@@ -63,10 +63,10 @@ namespace SyraTix
                     else if (control is CheckBox)
                     {
                         //Testa se campo está Habilitado
-                        if (((CheckBox)control).Enabled == true)
+                        if (control.Enabled == true)
                         {
-                            ((CheckBox)control).Font = new Font(((CheckBox)control).Font, FontStyle.Bold);
-                            ((CheckBox)control).ForeColor = Color.FromArgb(234, 54, 19);
+                            control.Font = new Font(control.Font, FontStyle.Bold);
+                            control.ForeColor = Color.FromArgb(234, 54, 19);
                         }
                         else
                         {
